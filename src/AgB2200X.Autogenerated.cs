@@ -1,6 +1,20 @@
 namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 {
 	/// <summary>
+	/// A command of B2200A, B2201A and E5250A; a caller sends its ToString() text.
+	/// </summary>
+	public interface ICommand
+	{
+	}
+
+	/// <summary>
+	/// A parameter of the commands of B2200A, B2201A and E5250A.
+	/// </summary>
+	public interface ICommandParameter : Generic.Intrinsics.IAsciiCommandParameter
+	{
+	}
+
+	/// <summary>
 	/// A marker interface intended to characterize instaces of Matrix class.
 	/// </summary>
 	public interface IPreset
