@@ -104,16 +104,14 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 			try
 			{
 				// A null obj passes this cast and then fails on the method call. A non-Cable obj
-				// fails the cast. Either failure reaches the catch block.
+				// fails the cast. Either failure reaches the catch block and returns false.
 				Cable cable = (Cable)obj;
 				return ( this.GetModelName() == cable.GetModelName() );
 			}
 			catch
 			{
-				// Comparing with null or with a non-Cable throws ArgumentException instead of
-				// returning false. Callers that use == on Cable references are unaffected, because
-				// == compares references and does not call Equals.
-				throw new ArgumentException();
+				// Null or a non-Cable is not equal.
+				return false;
 			}
 		}
 

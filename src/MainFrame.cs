@@ -89,15 +89,15 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 			// Equality depends only on the model name.
 			try
 			{
-				// A null obj or a non-MainFrame obj fails here or on the next line and ends as
-				// ArgumentException.
+				// A null obj or a non-MainFrame obj fails here or on the next line and ends in
+				// the catch block.
 				MainFrame mainFrame = (MainFrame)obj;
 				return ( this.GetModelName() == mainFrame.GetModelName() );
 			}
 			catch
 			{
-				// Comparing with null or with another type throws instead of returning false.
-				throw new ArgumentException();
+				// Null or another type is not equal.
+				return false;
 			}
 		}
 

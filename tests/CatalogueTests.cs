@@ -15,6 +15,8 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics.Tests
 			Assert.Same(Cable.Cable_16494A002, Cable.Parse("16494A-002"));
 			Assert.Same(Cable.Cable_16494B001, Cable.Parse(Cable.Cable_16494B001.ToString()));
 			Assert.Throws<ArgumentException>(() => Cable.Parse("16494A-009"));
+			Assert.False(Cable.Cable_16494A002.Equals(null));
+			Assert.False(Cable.Cable_16494A002.Equals(DutInterface.IfB2220A));
 		}
 
 		[Fact]
@@ -22,6 +24,8 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics.Tests
 		{
 			Assert.Same(DutInterface.If16495FG, DutInterface.Parse("16495F/G"));
 			Assert.Throws<ArgumentException>(() => DutInterface.Parse("B2221A"));
+			Assert.False(DutInterface.IfB2220A.Equals(null));
+			Assert.False(DutInterface.IfB2220A.Equals(Cable.Cable_16494A002));
 			Assert.Equal(new[] { Cable.Cable_16494A002, Cable.Cable_16494A005, Cable.Cable_16494C002, Cable.Cable_16494C005 },
 				CmuCompensationTemplateProvider.GetCables(DutInterface.IfB2220A));
 			Assert.Contains(Cable.Cable_16494B001, CmuCompensationTemplateProvider.GetCables(DutInterface.If16495FG));

@@ -15,6 +15,8 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics.Tests
 			Assert.Same(MainFrame.B2201A, MainFrame.Parse("B2201A"));
 			Assert.Throws<ArgumentException>(() => MainFrame.Parse("b2201a"));
 			Assert.Throws<ArgumentNullException>(() => MainFrame.Parse(null));
+			Assert.False(MainFrame.B2201A.Equals(null));
+			Assert.False(MainFrame.B2201A.Equals(Module.B2211A));
 			Assert.Equal(new[] { "B2200A", "B2201A", "E5250A" }, MainFrame.GetValidModelNames());
 		}
 
@@ -35,6 +37,8 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics.Tests
 			Assert.Same(Module.E5252A, Module.Parse("E5252"));
 			Assert.Throws<ArgumentException>(() => Module.Parse("e5252a"));
 			Assert.Throws<ArgumentNullException>(() => Module.Parse(null));
+			Assert.False(Module.E5252A.Equals(null));
+			Assert.False(Module.E5252A.Equals(MainFrame.E5250A));
 		}
 
 		[Fact]
