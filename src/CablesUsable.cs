@@ -6,7 +6,7 @@ using System;
 /// </summary>
 namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 {
-	#region "離 Cable "
+	#region "Cable "
 	/// <summary> 
 	/// Base class of cable instances. Cables have no running features, so there are 
 	/// no public uniform methods except for ModelName and ToString(). 

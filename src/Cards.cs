@@ -12,7 +12,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 	[XmlRoot("Card", Namespace="Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics")]
 	public abstract class Card : ICommandParameter, Generic.Intrinsics.IAsciiCommandParameter
 	{
-		#region "離 Aggregation "
+		#region "Aggregation "
 		/// <summary>
 		/// Returns the literal CardAll.
 		/// </summary>

@@ -11,7 +11,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 	/// </summary> 
 	public class CompensationLibraryWrapper
 	{
-		#region "離 P/Invoke ABIs of Compensation library for B2200A and B2201A "
+		#region "P/Invoke ABIs of Compensation library for B2200A and B2201A "
         /// <summary>
         /// All entry points come from one native DLL, which must be resolvable from the DLL search
         /// path at the time of the first call. The bool return is marshalled as a 4-byte Win32
@@ -46,7 +46,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 						     out double comp_r, out double comp_i );
 		#endregion
 
-        #region "離 P/Invoke ABIs of Compensation library for E5250A "
+        #region "P/Invoke ABIs of Compensation library for E5250A "
         /// <summary>
         /// This uses the same DLL as the B220xA functions but has separate entry points and
         /// separate native state.

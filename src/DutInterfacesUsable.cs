@@ -6,7 +6,7 @@ using System;
 /// </summary>
 namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 {
-	#region "離 DutInterface "
+	#region "DutInterface "
 	/// <summary>
 	/// An interface class expressing DUT interface model.
 	/// </summary>

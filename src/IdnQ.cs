@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 /// </summary>
 namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 {
-	#region "離 IdnQ "
+	#region "IdnQ "
 	/// <summary>
 	/// Returns the instrument identification.
 	/// </summary>

@@ -3,7 +3,7 @@
 /// </summary>
 namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 {
-	#region "離 Io "
+	#region "Io "
 	/// <summary>
 	/// Properties and methods to control and query the Test System interface in B220xA and E5250A
 	/// </summary>

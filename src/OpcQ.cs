@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 /// </summary>
 namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 {
-	#region "離 OpcQ "
+	#region "OpcQ "
 	/// <summary>
 	/// Causes the instrument to report operation complete status.
 	/// </summary>

@@ -3,7 +3,7 @@
 /// </summary>
 namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 {
-	#region "離 NullPreset "
+	#region "NullPreset "
 	/// <summary>
 	/// Null version for generic preset without its concrete instance.
 	/// </summary>
@@ -23,7 +23,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 
 
 
-	#region "離 DalroVikPreset "
+	#region "DalroVikPreset "
 	/// <summary>
 	/// A Preset object provides the default values of instrument configuration.
 	/// </summary>
@@ -54,7 +54,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 
 
 
-	#region "離 AgE5250APreset "
+	#region "AgE5250APreset "
 	/// <summary>
 	/// A Preset object provides the default values of instrument configuration.
 	/// </summary>
