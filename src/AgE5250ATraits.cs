@@ -85,7 +85,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 			/// </summary>
 			public static readonly SharedInputPath[] SharedPaths 
 				= { new SharedInputPath( new int[] {5, 7, 9} ),
-					  new SharedInputPath( new int[] {6, 8, InputPortCount} ) };
+					  new SharedInputPath( new int[] {6, 8, 10} ) };
 			/// <summary>
 			/// Ports 1, 3 and 5.
 			/// </summary>
@@ -95,9 +95,9 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 			/// </summary>
 			public static readonly int[] TriaxialInputPorts = { 1, 2, 3, 4, 5, 6 };
 			/// <summary>
-			/// With InputPortCount expanded, this array is { 7, 8, 9, 10 }.
+			/// Ports 7 to 10.
 			/// </summary>
-			public static readonly int[] CoaxialInputPorts = { 7, 8, 9, InputPortCount };
+			public static readonly int[] CoaxialInputPorts = { 7, 8, 9, 10 };
 		}
 	}
 }

@@ -91,9 +91,9 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 			/// </summary>
 			public static readonly int[] TriaxialInputPorts = { 1, 2, 3, 4, 5, 6, 7, 8 };
 			/// <summary>
-			/// With the constants expanded, this array is { 9, 10, 11, 12, 13, 14 }.
+			/// Ports 9 to 14.
 			/// </summary>
-			public static readonly int[] CoaxialInputPorts = { 9, 10, 11, OutputCountPerBoard, CmuPort, InputPortCount };
+			public static readonly int[] CoaxialInputPorts = { 9, 10, 11, 12, 13, 14 };
 		}
 	}
 }
