@@ -209,7 +209,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 		/// Returns "B2200A".
 		/// </summary>
 		/// <returns>"B2200A"</returns>
-		protected override string GetModelName() { return "B2200A"; }
+		protected override string GetModelName() { return MainFrameModelNames.B2200A; }
 	}
 
 
@@ -233,7 +233,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 		/// Returns "B2201A".
 		/// </summary>
 		/// <returns>"B2201A"</returns>
-		protected override string GetModelName() { return "B2201A"; }
+		protected override string GetModelName() { return MainFrameModelNames.B2201A; }
 	}
 
 
@@ -281,6 +281,6 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 		/// Returns "E5250A".
 		/// </summary>
 		/// <returns>"E5250A"</returns>
-		protected override string GetModelName() { return "E5250A"; }
+		protected override string GetModelName() { return MainFrameModelNames.E5250A; }
 	}
 }

@@ -171,7 +171,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 		/// Returns "B2210A".
 		/// </summary>
 		/// <returns>"B2210A"</returns>
-		protected override string GetModelName() { return "B2210A"; }
+		protected override string GetModelName() { return ModuleModelNames.B2210A; }
 	}
 
     
@@ -185,7 +185,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 		/// Returns "B2211A".
 		/// </summary>
 		/// <returns>"B2211A"</returns>
-        protected override string GetModelName() { return "B2211A"; }
+        protected override string GetModelName() { return ModuleModelNames.B2211A; }
 	}
     
 
@@ -199,7 +199,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 		/// Returns "E5252A".
 		/// </summary>
 		/// <returns>"E5252A"</returns>
-		protected override string GetModelName() {	return "E5252A"; }
+		protected override string GetModelName() {	return ModuleModelNames.E5252A; }
 	}
     
 
@@ -213,6 +213,6 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 		/// Returns "E5255A".
 		/// </summary>
 		/// <returns>"E5255A"</returns>
-		protected override string GetModelName() { return "E5255A"; }
+		protected override string GetModelName() { return ModuleModelNames.E5255A; }
 	}
 }
