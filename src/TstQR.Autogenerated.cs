@@ -23,7 +23,7 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 			{
 				// Only an integer value of 0 counts as passed; any other integer means failed. For
 				// example, "0" gives true and "5" gives false.
-				this.passed = int.Parse(response) == 0 ? true : false;
+				this.passed = int.Parse(response) == 0;
 			}
 			catch(ArgumentNullException)
 			{
