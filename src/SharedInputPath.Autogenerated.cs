@@ -39,16 +39,16 @@ namespace Agilent.B1500.Instrumentation.Models.DalroVik.Intrinsics
 				return new int[0];
 
 
-			ArrayList tmp = new ArrayList();
+			ArrayList others = new ArrayList();
 
 			// Every occurrence of portNumber is dropped. For example, with shared {5,1,2},
 			// GetSharedPaths(1) returns {5,2}.
 			foreach (int port in this.shared)
 				if (port != portNumber)
-					tmp.Add(port);
+					others.Add(port);
 
 			// ToArray with typeof(int) yields an int[], so the cast succeeds.
-			return tmp.ToArray(typeof(int)) as int[];
+			return others.ToArray(typeof(int)) as int[];
 		}
 	}
 }
